@@ -7,7 +7,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using DevExpress.Web.ASPxEditors;
-using DevExpress.Web.ASPxTabControl;
 
 public partial class reports_LANNOVEX_lannovex_import_job_sheet_rep : System.Web.UI.Page
 {

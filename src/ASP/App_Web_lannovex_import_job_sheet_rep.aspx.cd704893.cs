@@ -1,5 +1,77 @@
 #pragma warning disable 1591
 
+public partial class reports_LANNOVEX_lannovex_import_job_sheet_rep : System.Web.SessionState.IRequiresSessionState {
+    
+    protected global::System.Web.UI.HtmlControls.HtmlHead Head1;
+    
+    protected global::DevExpress.Web.ASPxEditors.ASPxLabel lbl_title;
+    
+    protected global::DevExpress.Web.ASPxEditors.ASPxLabel lbl_format;
+    
+    protected global::DevExpress.Web.ASPxEditors.ASPxComboBox cbo_format;
+    
+    protected global::DevExpress.Web.ASPxEditors.ASPxLabel lbl_whs_code;
+    
+    protected global::DevExpress.Web.ASPxEditors.ASPxComboBox cbo_whs_code;
+    
+    protected global::DevExpress.Web.ASPxEditors.ASPxLabel lbl_owner_code;
+    
+    protected global::DevExpress.Web.ASPxEditors.ASPxComboBox cbo_owner_code;
+    
+    protected global::DevExpress.Web.ASPxEditors.ASPxLabel lbl_fr_asn_no;
+    
+    protected global::DevExpress.Web.ASPxEditors.ASPxTextBox txt_fr_asn_no;
+    
+    protected global::DevExpress.Web.ASPxEditors.ASPxLabel lbl_to_asn_no;
+    
+    protected global::DevExpress.Web.ASPxEditors.ASPxTextBox txt_to_asn_no;
+    
+    protected global::DevExpress.Web.ASPxEditors.ASPxLabel lbl_fr_po_no;
+    
+    protected global::DevExpress.Web.ASPxEditors.ASPxTextBox txt_fr_po_no;
+    
+    protected global::DevExpress.Web.ASPxEditors.ASPxLabel lbl_to_po_no;
+    
+    protected global::DevExpress.Web.ASPxEditors.ASPxTextBox txt_to_po_no;
+    
+    protected global::DevExpress.Web.ASPxEditors.ASPxLabel lbl_fr_grn_no;
+    
+    protected global::DevExpress.Web.ASPxEditors.ASPxTextBox txt_fr_grn_no;
+    
+    protected global::DevExpress.Web.ASPxEditors.ASPxLabel lbl_to_grn_no;
+    
+    protected global::DevExpress.Web.ASPxEditors.ASPxTextBox txt_to_grn_no;
+    
+    protected global::DevExpress.Web.ASPxEditors.ASPxLabel lbl_fr_asn_date;
+    
+    protected global::DevExpress.Web.ASPxEditors.ASPxDateEdit dtp_fr_asn_date;
+    
+    protected global::DevExpress.Web.ASPxEditors.ASPxLabel lbl_to_asn_date;
+    
+    protected global::DevExpress.Web.ASPxEditors.ASPxDateEdit dtp_to_asn_date;
+    
+    protected global::DevExpress.Web.ASPxEditors.ASPxLabel lbl_fr_grn_date;
+    
+    protected global::DevExpress.Web.ASPxEditors.ASPxDateEdit dtp_fr_grn_date;
+    
+    protected global::DevExpress.Web.ASPxEditors.ASPxLabel lbl_to_grn_date;
+    
+    protected global::DevExpress.Web.ASPxEditors.ASPxDateEdit dtp_to_grn_date;
+    
+    protected global::DevExpress.Web.ASPxEditors.ASPxButton btn_preview;
+    
+    protected global::System.Web.UI.WebControls.SqlDataSource Sql_filter;
+    
+    protected global::System.Web.UI.WebControls.SqlDataSource sql_format;
+    
+    protected global::System.Web.UI.WebControls.SqlDataSource sql_usergroup_auth;
+    
+    protected global::DevExpress.Web.ASPxLoadingPanel.ASPxLoadingPanel lp;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+    
+}
+
 namespace ASP {
     
     
