@@ -18,6 +18,7 @@ AS_POSTGRES=()
 if [ "$(id -u)" = 0 ]; then AS_POSTGRES=(runuser -u postgres --); fi
 
 start() {
+    stop
     dotnet build --nologo -v q
     mkdir -p "$RUN"
     rm -rf "$PGDATA"
@@ -49,6 +50,7 @@ start() {
     return 1
 }
 
+# Stops what start started, by the ids it wrote down.
 stop() {
     for name in nginx sqlserver mono; do
         if [ -f "$RUN/$name.pid" ]; then kill "$(cat "$RUN/$name.pid")" 2> /dev/null || true; rm -f "$RUN/$name.pid"; fi

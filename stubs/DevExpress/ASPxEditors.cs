@@ -216,7 +216,6 @@ namespace DevExpress.Web.ASPxEditors
         // A SelectedIndex set before the items are bound takes effect once they are.
         public int SelectedIndex
         {
-            get { return items.IndexOf(SelectedItem); }
             set
             {
                 pendingIndex = value;
