@@ -138,6 +138,7 @@ public class PageTests
             "&p_fr_as_no=A%26B%2f1&p_to_asn_no=ASN+9&p_fr_po_no=PO-1&p_to_po_no=PO-2&p_fr_grn_no=&p_to_grn_no=G7" +
             "&p_fr_grn_date=01%2f12%2f2026&p_to_grn_date=" + today + "&p_fr_asn_date=" + today + "&p_to_asn_date=" + today +
             "&p_SetDateFormat=dd%2fMM%2fyyyy','inforep','menubar=0,toolbar=0,status=0');</script>", page);
+        Assert.Equal("ASN date from", Label(page, "lbl_fr_asn_date"));
     }
 
     [Fact]

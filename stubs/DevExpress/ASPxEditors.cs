@@ -75,7 +75,11 @@ namespace DevExpress.Web.ASPxEditors
 
     public class ASPxLabel : ASPxWebControl
     {
-        public string Text { get; set; }
+        public string Text
+        {
+            get { return (string)ViewState["Text"]; }
+            set { ViewState["Text"] = value; }
+        }
 
         protected override HtmlTextWriterTag TagKey { get { return HtmlTextWriterTag.Span; } }
 
