@@ -184,7 +184,7 @@ public partial class reports_LANNOVEX_lannovex_import_job_sheet_rep : System.Web
             if (!IsPostBack && e.Filter == "")
                 Sql_filter.SelectParameters.Add("owner_code", System.TypeCode.String, Session["default_owner_code"].ToString());
             else
-                Sql_filter.SelectParameters.Add("owner_code", System.TypeCode.String, string.Format("%{0}%", comboBox.Text));
+                Sql_filter.SelectParameters.Add("owner_code", System.TypeCode.String, string.Format("%{0}%", e.Filter));
 
             // Both lists are limited to the signed-in user's group through group_id, so a session
             // without group_id throws here.

@@ -272,16 +272,16 @@ namespace DevExpress.Web.ASPxEditors
                 SelectedIndexChanged(this, EventArgs.Empty);
         }
 
-        // The argument is the index of the first item wanted, a colon, and the text typed.
+        // The argument is the index of the first item wanted, a colon, and the text typed; the box's
+        // Text stays what the form posted.
         public void RaiseCallbackEvent(string eventArgument)
         {
             int colon = eventArgument.IndexOf(':');
             int beginIndex = int.Parse(eventArgument.Substring(0, colon));
-            text = eventArgument.Substring(colon + 1);
             IsCallback = true;
             if (ItemsRequestedByFilterCondition != null)
                 ItemsRequestedByFilterCondition(this, new ListEditItemsRequestedByFilterConditionEventArgs(
-                    text, beginIndex, beginIndex + CallbackPageSize - 1));
+                    eventArgument.Substring(colon + 1), beginIndex, beginIndex + CallbackPageSize - 1));
         }
 
         public string GetCallbackResult()
