@@ -207,7 +207,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlHead @__BuildControlHead1() {
             System.Web.UI.HtmlControls.HtmlHead @__ctrl;
-            // The head is built with the id "head" and then given the ID "Head1"; the page field
+            // The head is built as a <head> element and then given the ID "Head1"; the page field
             // Head1 points to it so code-behind can reach it.
             @__ctrl = new System.Web.UI.HtmlControls.HtmlHead("head");
             this.Head1 = ((System.Web.UI.HtmlControls.HtmlHead)(@__ctrl));
@@ -469,7 +469,7 @@ namespace ASP {
             @__ctrl.ValueField = "whs_code";
             ((System.Web.UI.WebControls.WebControl)(@__ctrl)).Width = new System.Web.UI.WebControls.Unit(200D, System.Web.UI.WebControls.UnitType.Pixel);
             ((System.Web.UI.Control)(@__ctrl)).ViewStateMode = System.Web.UI.ViewStateMode.Inherit;
-            // Each callback returns at most 10 warehouse items.
+            // Each callback asks for a page of 10 warehouse items.
             @__ctrl.CallbackPageSize = 10;
             // Columns must be added before the event handlers, since the client handlers read the
             // "whs_code" column by name.
@@ -478,8 +478,8 @@ namespace ASP {
             // Called to find a single item when a value is already set, e.g. after a postback, so
             // the box can show it without loading a full page of items.
             @__ctrl.ItemRequestedByValue += new DevExpress.Web.ASPxEditors.ListEditItemRequestedByValueEventHandler(this.cbo_whs_code_ItemRequestedByValue);
-            // Called for each callback page while the user types; the filter matches from the
-            // start of the text because of StartsWith mode.
+            // Called for each callback page while the user types; the handler matches the typed
+            // text anywhere in the code.
             @__ctrl.ItemsRequestedByFilterCondition += new DevExpress.Web.ASPxEditors.ListEditItemsRequestedByFilterConditionEventHandler(this.cbo_whs_code_ItemsRequestedByFilterCondition);
             // Raised on the server when the selection changes; it fires on a postback, not on
             // every client pick.
@@ -590,7 +590,7 @@ namespace ASP {
             ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
             ((DevExpress.Web.ASPxClasses.ASPxWebControl)(@__ctrl)).ApplyStyleSheetThemeInternal();
             @__ctrl.ID = "cbo_owner_code";
-            // Each callback returns at most 30 owner items, more than the warehouse box.
+            // Each callback asks for a page of 30 owner items, more than the warehouse box.
             @__ctrl.CallbackPageSize = 30;
             ((DevExpress.Web.ASPxEditors.ASPxEditBase)(@__ctrl)).ClientInstanceName = "cbOwnerCode";
             @__ctrl.DropDownStyle = DevExpress.Web.ASPxEditors.DropDownStyle.DropDownList;
@@ -614,7 +614,7 @@ namespace ASP {
             // Resolves one owner from a known value so the current selection can be shown after a
             // postback.
             @__ctrl.ItemRequestedByValue += new DevExpress.Web.ASPxEditors.ListEditItemRequestedByValueEventHandler(this.cbo_owner_code_ItemRequestedByValue);
-            // Supplies each page of owners matching the typed prefix during callbacks.
+            // Supplies each page of owners matching the typed text during callbacks.
             @__ctrl.ItemsRequestedByFilterCondition += new DevExpress.Web.ASPxEditors.ListEditItemsRequestedByFilterConditionEventHandler(this.cbo_owner_code_ItemsRequestedByFilterCondition);
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
